@@ -1,0 +1,12 @@
+using UnityEngine;
+
+[System.Serializable]
+
+public class dontdestroy : MonoBehaviour {
+	public dontdestroy () {}
+	public void Awake ()
+	{
+		// The whole GameObject, with its children, survives later scene loads.
+		DontDestroyOnLoad(gameObject);
+	}
+}
