@@ -11,6 +11,6 @@ public class uvmov : MonoBehaviour {
 	{
 		// type scales the rate: 0 freezes scrolling, a negative value reverses it.
 		uvOffset = uvOffset - uvAnimationRate * Time.deltaTime * type;
-		if(GetComponent<Renderer>().enabled ==true)GetComponent<Renderer>().material.mainTextureOffset = new Vector2(1, uvOffset.y);
+		if(GetComponent<Renderer>().enabled)GetComponent<Renderer>().material.mainTextureOffset = new Vector2(1, uvOffset.y);
 	}
 }
