@@ -3,7 +3,6 @@ using UnityEngine;
 [System.Serializable]
 
 public class dontdestroy : MonoBehaviour {
-	public dontdestroy () {}
 	public void Awake ()
 	{
 		// The whole GameObject, with its children, survives later scene loads.

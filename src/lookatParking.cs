@@ -4,7 +4,6 @@ using UnityEngine;
 
 public class lookatParking : MonoBehaviour {
 	private GameObject parking;
-	public lookatParking () {}
 	public void Start ()
 	{
 	}
